@@ -1,0 +1,56 @@
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Configuration;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+
+namespace AirPlan.My
+{
+
+    [GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0"), EditorBrowsable(EditorBrowsableState.Advanced)]
+    internal sealed class MySettings : ApplicationSettingsBase
+    {
+
+        private static bool addedHandler;
+
+        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+
+        [DebuggerNonUserCode()]
+        public MySettings() : base()
+        {
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Advanced), DebuggerNonUserCode()]
+        private static void AutoSaveSettings(object sender, EventArgs e)
+        {
+            if (MyProject.Application.SaveMySettingsOnExit)
+            {
+                MySettingsProperty.Settings.Save();
+            }
+        }
+
+        public static MySettings Default
+        {
+            get
+            {
+                if (! addedHandler)
+                {
+                    lock (addedHandlerLockObject)
+                    {
+                        if (! addedHandler)
+                        {
+                            MyProject.Application.Shutdown += AutoSaveSettings;
+                            addedHandler = true;
+                        }
+                    }
+                }
+
+                return defaultInstance;
+            }
+        }
+
+        private static MySettings defaultInstance = ((MySettings)(SettingsBase.Synchronized(new MySettings())));
+    }
+}
