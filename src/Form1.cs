@@ -60,9 +60,9 @@ namespace AirPlan
                     else
                     {
                         P1 += 1;
-                        // On a new flight, smoking seats restart at column 0, not 1 as on the
-                        // first flight.
-                        R = 0;
+                        // On a new flight, smoking seats restart at column 1, as on the first
+                        // flight.
+                        R = 1;
                         A[P1, R] = TextBox1.Text;
                         R += 1;
                         Label6.Text = "در بخش سیگاری رزرو شد";
@@ -77,7 +77,7 @@ namespace AirPlan
             }
             else if (N > 40)
             {
-                if (MsgBox("yes=رزرو برای پرواز بعد,,No=رزرو در بخش غیر سیگاری", MsgBoxStyle.YesNo, "") == MsgBoxResult.No)
+                if (MsgBox("yes=رزرو برای پرواز بعد,,No=رزرو در بخش سیگاری", MsgBoxStyle.YesNo, "") == MsgBoxResult.No)
                 {
                     if (R > 20)
                         MsgBox("Erorr Cant Reserv");
