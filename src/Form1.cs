@@ -38,8 +38,14 @@ namespace AirPlan
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            // Only 0 books a smoking seat; any other number books non-smoking.
-            Flag = Convert.ToInt32(TextBox2.Text);
+            // Only 0 books a smoking seat; any other number books non-smoking, and text that is no
+            // number books nothing.
+            if (!int.TryParse(TextBox2.Text, out Flag))
+            {
+                MsgBox("Erorr Cant Reserv");
+                return;
+            }
+
             if (Flag == 0)
             {
                 // R is the next free smoking column, so a value above 20 means the section is
@@ -57,6 +63,9 @@ namespace AirPlan
                             Label6.Text = "در بخش غیر سیگاری رزرو شد";
                         }
                     }
+                    // Flight 12 is the last row of A, so there is no next flight.
+                    else if (P1 == 12)
+                        MsgBox("Erorr Cant Reserv");
                     else
                     {
                         P1 += 1;
@@ -88,6 +97,8 @@ namespace AirPlan
                         Label6.Text = "در بخش سیگاری رزرو شد";
                     }
                 }
+                else if (P2 == 12)
+                    MsgBox("Erorr Cant Reserv");
                 else
                 {
                     P2 += 1;
@@ -110,10 +121,12 @@ namespace AirPlan
 
         private void Button3_Click(object sender, EventArgs e)
         {
-            R1 = Convert.ToInt16(TextBox3.Text);
-            C = Convert.ToInt16(TextBox4.Text);
-            // An unbooked seat holds null, so the label comes out blank.
-            Label3.Text = A[R1, C];
+            // An unbooked seat holds null, so the label comes out blank, as it does for a flight or
+            // seat that A doesn't hold.
+            if (int.TryParse(TextBox3.Text, out R1) && int.TryParse(TextBox4.Text, out C) && R1 >= 0 && R1 <= 12 && C >= 0 && C <= 40)
+                Label3.Text = A[R1, C];
+            else
+                Label3.Text = "";
             TextBox3.Clear();
             TextBox4.Clear();
         }

@@ -81,6 +81,13 @@ namespace AirPlan.Tests
             Assert.Equal("", form.TextBox1.Text);
             Assert.Equal("", form.TextBox2.Text);
             Assert.Empty(shown);
+
+            // Without a number for the section nothing is booked, and the entry stays to be corrected.
+            Book("Ali Rezaei", "", DialogResult.OK);
+            Assert.Equal(new[] { "Erorr Cant Reserv" }, shown);
+            Assert.Equal("Ali Rezaei", form.TextBox1.Text);
+            Assert.Equal("", Ticket(1, 2));
+            Assert.Equal("", Ticket(1, 22));
         }
 
         [Fact]
@@ -94,6 +101,14 @@ namespace AirPlan.Tests
             Assert.Equal("", Ticket(1, 2));
             Assert.Equal("", form.TextBox3.Text);
             Assert.Equal("", form.TextBox4.Text);
+
+            // A flight or seat that no flight has, or no number at all, shows blank too.
+            Assert.Equal("Sara Ahmadi", Ticket(1, 1));
+            form.TextBox4.Text = "1";
+            form.Button3.PerformClick();
+            Assert.Equal("", form.Label3.Text);
+            Assert.Equal("", Ticket(13, 1));
+            Assert.Equal("", Ticket(1, 41));
         }
 
         [Theory]
