@@ -13,7 +13,7 @@ namespace AirPlan
             Load += Form1_Load;
             // Rows are flight numbers and columns are seat numbers. Smoking seats use columns up
             // to 20 and non-smoking seats use 21 to 40, so 41 columns cover both sections.
-            A = new string[13, 41];
+            Seats = new string[13, 41];
             InitializeComponent();
         }
 
@@ -29,89 +29,88 @@ namespace AirPlan
         {
             // Smoking and non-smoking bookings each track their own flight row, so they can be on
             // different flights.
-            P1 = 1;
-            P2 = 1;
-            R = 1;
+            SmokingFlight = 1;
+            NonSmokingFlight = 1;
+            NextSmokingSeat = 1;
             // Non-smoking seats start at column 21, right after the smoking columns.
-            N = 21;
+            NextNonSmokingSeat = 21;
         }
 
         private void Button1_Click(object sender, EventArgs e)
         {
             // Only 0 books a smoking seat; any other number books non-smoking, and text that is no
             // number books nothing.
-            if (!int.TryParse(TextBox2.Text, out Flag))
+            if (!int.TryParse(TextBox2.Text, out Section))
             {
                 MsgBox("Erorr Cant Reserv");
                 return;
             }
 
-            if (Flag == 0)
+            if (Section == 0)
             {
-                // R is the next free smoking column, so a value above 20 means the section is
-                // full.
-                if (R > 20)
+                // Smoking seats end at column 20, so a next seat above 20 means the section is full.
+                if (NextSmokingSeat > 20)
                 {
                     if (MsgBox("yes=رزرو برای پرواز بعد,,No=رزرو در بخش غیر سیگاری ", MsgBoxStyle.YesNo, "") == MsgBoxResult.No)
                     {
-                        if (N > 40)
+                        if (NextNonSmokingSeat > 40)
                             MsgBox("Erorr Cant Reserv");
                         else
                         {
-                            A[P2, N] = TextBox1.Text;
-                            N += 1;
+                            Seats[NonSmokingFlight, NextNonSmokingSeat] = TextBox1.Text;
+                            NextNonSmokingSeat += 1;
                             Label6.Text = "در بخش غیر سیگاری رزرو شد";
                         }
                     }
-                    // Flight 12 is the last row of A, so there is no next flight.
-                    else if (P1 == 12)
+                    // Flight 12 is the last row of Seats, so there is no next flight.
+                    else if (SmokingFlight == 12)
                         MsgBox("Erorr Cant Reserv");
                     else
                     {
-                        P1 += 1;
+                        SmokingFlight += 1;
                         // On a new flight, smoking seats restart at column 1, as on the first
                         // flight.
-                        R = 1;
-                        A[P1, R] = TextBox1.Text;
-                        R += 1;
+                        NextSmokingSeat = 1;
+                        Seats[SmokingFlight, NextSmokingSeat] = TextBox1.Text;
+                        NextSmokingSeat += 1;
                         Label6.Text = "در بخش سیگاری رزرو شد";
                     }
                 }
                 else
                 {
-                    A[P1, R] = TextBox1.Text;
-                    R += 1;
+                    Seats[SmokingFlight, NextSmokingSeat] = TextBox1.Text;
+                    NextSmokingSeat += 1;
                     Label6.Text = "در بخش سیگاری رزرو شد";
                 }
             }
-            else if (N > 40)
+            else if (NextNonSmokingSeat > 40)
             {
                 if (MsgBox("yes=رزرو برای پرواز بعد,,No=رزرو در بخش سیگاری", MsgBoxStyle.YesNo, "") == MsgBoxResult.No)
                 {
-                    if (R > 20)
+                    if (NextSmokingSeat > 20)
                         MsgBox("Erorr Cant Reserv");
                     else
                     {
-                        A[P1, R] = TextBox1.Text;
-                        R += 1;
+                        Seats[SmokingFlight, NextSmokingSeat] = TextBox1.Text;
+                        NextSmokingSeat += 1;
                         Label6.Text = "در بخش سیگاری رزرو شد";
                     }
                 }
-                else if (P2 == 12)
+                else if (NonSmokingFlight == 12)
                     MsgBox("Erorr Cant Reserv");
                 else
                 {
-                    P2 += 1;
-                    N = 21;
-                    A[P2, N] = TextBox1.Text;
-                    N += 1;
+                    NonSmokingFlight += 1;
+                    NextNonSmokingSeat = 21;
+                    Seats[NonSmokingFlight, NextNonSmokingSeat] = TextBox1.Text;
+                    NextNonSmokingSeat += 1;
                     Label6.Text = "در بخش غیر سیگاری رزرو شد";
                 }
             }
             else
             {
-                A[P2, N] = TextBox1.Text;
-                N += 1;
+                Seats[NonSmokingFlight, NextNonSmokingSeat] = TextBox1.Text;
+                NextNonSmokingSeat += 1;
                 Label6.Text = "در بخش غیر سیگاری رزرو شد";
             }
 
@@ -122,17 +121,17 @@ namespace AirPlan
         private void Button3_Click(object sender, EventArgs e)
         {
             // An unbooked seat holds null, so the label comes out blank, as it does for a flight or
-            // seat that A doesn't hold.
-            if (int.TryParse(TextBox3.Text, out R1) && int.TryParse(TextBox4.Text, out C) && R1 >= 0 && R1 <= 12 && C >= 0 && C <= 40)
-                Label3.Text = A[R1, C];
+            // seat that Seats doesn't hold.
+            if (int.TryParse(TextBox3.Text, out ShownFlight) && int.TryParse(TextBox4.Text, out ShownSeat) && ShownFlight >= 0 && ShownFlight <= 12 && ShownSeat >= 0 && ShownSeat <= 40)
+                Label3.Text = Seats[ShownFlight, ShownSeat];
             else
                 Label3.Text = "";
             TextBox3.Clear();
             TextBox4.Clear();
         }
 
-        private int Flag;
-        private int P1, P2, R, C, R1, N;
-        private string[,] A;
+        private int Section;
+        private int SmokingFlight, NonSmokingFlight, NextSmokingSeat, ShownSeat, ShownFlight, NextNonSmokingSeat;
+        private string[,] Seats;
     }
 }
