@@ -30,7 +30,7 @@ namespace AirPlan
         [DebuggerStepThrough()]
         private void InitializeComponent()
         {
-            Button1 = new(); // Button
+            Button1 = new();
             TextBox1 = new();
             TextBox2 = new();
             Label1 = new();
@@ -46,7 +46,7 @@ namespace AirPlan
             // 
             // Button1
             // 
-            Button1.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(178));
+            Button1.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 178);
             Button1.Location = new(36, 61);
             Button1.Name = "Button1";
             Button1.Size = new(75, 41);
@@ -56,7 +56,7 @@ namespace AirPlan
             // 
             // TextBox1
             // 
-            TextBox1.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(178));
+            TextBox1.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 178);
             TextBox1.Location = new(157, 82);
             TextBox1.Name = "TextBox1";
             TextBox1.Size = new(100, 27);
@@ -64,7 +64,7 @@ namespace AirPlan
             // 
             // TextBox2
             // 
-            TextBox2.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(178));
+            TextBox2.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 178);
             TextBox2.Location = new(157, 38);
             TextBox2.Name = "TextBox2";
             TextBox2.Size = new(100, 27);
@@ -73,7 +73,7 @@ namespace AirPlan
             // Label1
             // 
             Label1.AutoSize = true;
-            Label1.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(178));
+            Label1.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 178);
             Label1.Location = new(263, 39);
             Label1.Name = "Label1";
             Label1.Size = new(122, 20);
@@ -83,7 +83,7 @@ namespace AirPlan
             // Label2
             // 
             Label2.AutoSize = true;
-            Label2.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(178));
+            Label2.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 178);
             Label2.Location = new(290, 85);
             Label2.Name = "Label2";
             Label2.Size = new(95, 20);
@@ -92,7 +92,7 @@ namespace AirPlan
             // 
             // TextBox3
             // 
-            TextBox3.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(178));
+            TextBox3.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 178);
             TextBox3.Location = new(219, 162);
             TextBox3.Name = "TextBox3";
             TextBox3.Size = new(56, 27);
@@ -100,7 +100,7 @@ namespace AirPlan
             // 
             // TextBox4
             // 
-            TextBox4.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(178));
+            TextBox4.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 178);
             TextBox4.Location = new(219, 195);
             TextBox4.Name = "TextBox4";
             TextBox4.Size = new(56, 27);
@@ -109,7 +109,7 @@ namespace AirPlan
             // Label3
             // 
             Label3.AutoSize = true;
-            Label3.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(178));
+            Label3.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 178);
             Label3.Location = new(215, 235);
             Label3.Name = "Label3";
             Label3.Size = new(0, 20);
@@ -117,7 +117,7 @@ namespace AirPlan
             // 
             // Button3
             // 
-            Button3.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(178));
+            Button3.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 178);
             Button3.Location = new(36, 168);
             Button3.Name = "Button3";
             Button3.Size = new(75, 41);
@@ -128,7 +128,7 @@ namespace AirPlan
             // Label4
             // 
             Label4.AutoSize = true;
-            Label4.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(178));
+            Label4.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 178);
             Label4.Location = new(315, 162);
             Label4.Name = "Label4";
             Label4.Size = new(67, 20);
@@ -138,7 +138,7 @@ namespace AirPlan
             // Label5
             // 
             Label5.AutoSize = true;
-            Label5.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(178));
+            Label5.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 178);
             Label5.Location = new(309, 202);
             Label5.Name = "Label5";
             Label5.Size = new(73, 20);
@@ -148,7 +148,7 @@ namespace AirPlan
             // Label6
             // 
             Label6.AutoSize = true;
-            Label6.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(178));
+            Label6.Font = new("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 178);
             Label6.Location = new(232, 124);
             Label6.Name = "Label6";
             Label6.Size = new(0, 20);

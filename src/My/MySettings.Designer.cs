@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Configuration;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 
 namespace AirPlan.My
 {
@@ -15,7 +14,7 @@ namespace AirPlan.My
 
         private static bool addedHandler;
 
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 
         [DebuggerNonUserCode()]
         public MySettings() : base()
